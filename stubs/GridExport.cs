@@ -1,6 +1,5 @@
-// Stand-in for the grid-export library that ValuesController.cs uses (the Syncfusion.* namespaces), which needs a
-// paid licence key. It holds only the members that the controller calls and reads; the workbook is written by the
-// DocumentFormat.OpenXml package.
+// Stand-in for the grid-export library that ValuesController.cs uses, which needs a paid licence key. It holds
+// only the members that the controller calls and reads; the workbook is written by the DocumentFormat.OpenXml package.
 using System;
 using System.Collections;
 using System.Collections.Generic;

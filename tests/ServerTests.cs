@@ -37,15 +37,25 @@ public sealed class Server : IDisposable
         start.EnvironmentVariables["FASTCGI_PORT"] = ports[1].ToString();
         process = Process.Start(start);
         Client.BaseAddress = new Uri("http://127.0.0.1:" + ports[0] + "/");
-        for (var deadline = DateTime.Now.AddMinutes(2); ; Thread.Sleep(500))
+        for (var deadline = DateTime.Now.AddMinutes(2); !Answers(); Thread.Sleep(500))
         {
-            try
+            if (DateTime.Now > deadline || process.HasExited)
             {
-                if (Client.GetAsync("api/values").Result.IsSuccessStatusCode) return;
+                Dispose();
+                throw new InvalidOperationException("start.sh did not serve the application");
             }
-            catch (AggregateException) when (DateTime.Now < deadline && !process.HasExited)
-            {
-            }
+        }
+    }
+
+    private bool Answers()
+    {
+        try
+        {
+            return Client.GetAsync("api/values").Result.IsSuccessStatusCode;
+        }
+        catch (AggregateException)
+        {
+            return false;
         }
     }
 
