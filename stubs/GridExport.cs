@@ -76,10 +76,11 @@ namespace Syncfusion.EJ.Export
         {
             return new Row(values.Select(value =>
             {
+                var text = Convert.ToString(value, CultureInfo.InvariantCulture);
                 var typeCode = value == null ? TypeCode.Empty : Type.GetTypeCode(value.GetType());
                 return typeCode >= TypeCode.SByte && typeCode <= TypeCode.Decimal
-                    ? new Cell { CellValue = new CellValue(Convert.ToString(value, CultureInfo.InvariantCulture)) }
-                    : new Cell(new InlineString(new Text(Convert.ToString(value, CultureInfo.InvariantCulture)))) { DataType = CellValues.InlineString };
+                    ? new Cell { CellValue = new CellValue(text) }
+                    : new Cell(new InlineString(new Text(text))) { DataType = CellValues.InlineString };
             }));
         }
     }
