@@ -42,7 +42,7 @@ namespace LightSwitchApplication
             GridProperties gridProperty = ConvertGridObject(gridObject);
             ExcelExport exp = new ExcelExport();
 
-            using (var xltContext = ServerApplicationContext.CreateContext())
+            using (var serverContext = ServerApplicationContext.CreateContext())
             {
                 // The rows parsed from the posted JSON are written out as an Excel 2010 workbook
                 // named "Export.xlsx".
