@@ -77,7 +77,7 @@ namespace LightSwitchApplication
                 if (pair.Key == "exportdata")
                 {
                     var convertedData = ser.Serialize(pair.Value);
-                    orderCollection = ser.Deserialize<Order[]>(convertedData).Cast<Order>().ToList();
+                    orderCollection = ser.Deserialize<Order[]>(convertedData).ToList();
                 }
             }
             // If no "exportdata" key was posted, DataSource ends up null.
