@@ -139,10 +139,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                // The cast assumes Application.Current is the server application type; on any
-                // other IApplication implementation this throws InvalidCastException instead of
-                // returning null.
-                Microsoft.LightSwitch.Server.IPersonInfoFactory personInfoFactory = ((Microsoft.LightSwitch.Framework.Server.ServerApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>)(LightSwitchApplication.Application.Current)).GetPersonInfoFactory();
+                Microsoft.LightSwitch.Server.IPersonInfoFactory personInfoFactory = LightSwitchApplication.Application.Current.GetPersonInfoFactory();
                 // The stored CreatedBy string is handed to the person factory as it is, with no
                 // null check here, so a row whose CreatedBy was never filled passes null to
                 // ResolvePerson.
@@ -177,9 +174,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                // The same server-application cast as in CreatedByInfo, with the same
-                // InvalidCastException if Current is a different application type.
-                Microsoft.LightSwitch.Server.IPersonInfoFactory personInfoFactory = ((Microsoft.LightSwitch.Framework.Server.ServerApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>)(LightSwitchApplication.Application.Current)).GetPersonInfoFactory();
+                Microsoft.LightSwitch.Server.IPersonInfoFactory personInfoFactory = LightSwitchApplication.Application.Current.GetPersonInfoFactory();
                 return personInfoFactory.ResolvePerson(this.ModifiedBy);
             }
         }
