@@ -271,13 +271,11 @@ namespace LightSwitchApplication
             }
             
             /// <summary>
-            /// Returns default(bool), which is false, so an entity that has validation errors is
-            /// not allowed to save.
+            /// Returns false, so an entity that has validation errors is not allowed to save.
             /// </summary>
             private static bool __Table1Item_AllowSaveWithErrors(Table1Item e)
             {
-                bool result = default(bool);
-                return result;
+                return false;
             }
             
             #region IImplementation
@@ -466,8 +464,7 @@ namespace LightSwitchApplication
                 /// </summary>
                 private static bool _OrderID_ComputeIsReadOnly(Table1Item e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 /// <summary>
                 /// Empty, so no custom validation is added for OrderID; the other properties'
@@ -496,8 +493,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _Id_ComputeIsReadOnly(Table1Item e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 private static void _Id_Validate(Table1Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -519,8 +515,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _EmployeeID_ComputeIsReadOnly(Table1Item e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 private static void _EmployeeID_Validate(Table1Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -542,8 +537,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _Freight_ComputeIsReadOnly(Table1Item e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 private static void _Freight_Validate(Table1Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -565,8 +559,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _City_ComputeIsReadOnly(Table1Item e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 private static void _City_Validate(Table1Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -588,8 +581,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _CreatedBy_ComputeIsReadOnly(Table1Item e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 private static void _CreatedBy_Validate(Table1Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -611,8 +603,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _Created_ComputeIsReadOnly(Table1Item e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 private static void _Created_Validate(Table1Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -630,8 +621,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _ModifiedBy_ComputeIsReadOnly(Table1Item e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 private static void _ModifiedBy_Validate(Table1Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -649,8 +639,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _Modified_ComputeIsReadOnly(Table1Item e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 private static void _Modified_Validate(Table1Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
@@ -668,8 +657,7 @@ namespace LightSwitchApplication
                 }
                 private static bool _RowVersion_ComputeIsReadOnly(Table1Item e)
                 {
-                    bool result = default(bool);
-                    return result;
+                    return false;
                 }
                 private static void _RowVersion_Validate(Table1Item e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
                 {
